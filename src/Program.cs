@@ -9,10 +9,10 @@ namespace 双向操作
     {
         static void Main(string[] args)
         {
-            ICallBack obj = new MyCallBack();
+            ICallBack callBack = new MyCallBack();
             // Wrapping the callback object lets the duplex channel dispatch service calls to
             // SayHello.
-            InstanceContext context = new InstanceContext(obj);
+            InstanceContext context = new InstanceContext(callBack);
             WSDualHttpBinding binding = new WSDualHttpBinding();
             // The service sends callbacks to this address, so the client listens on port 8010; it
             // must differ from the service's 8011 endpoint.
